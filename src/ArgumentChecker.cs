@@ -31,13 +31,9 @@ namespace LCARS_Terminal
 			}
 		}
 
-		/// <summary>
-		/// Despite its name, this fails when arg is null, exactly like CheckNotNull; only the
-		/// message text differs.
-		/// </summary>
 		public static void CheckNull(object arg, string argName)
 		{
-			if (arg == null)
+			if (arg != null)
 			{
 				if (argName == null)
 				{

@@ -19,6 +19,10 @@ namespace LCARS_Terminal
         Termin
     }
 
+    public enum Buttons
+    {
+    }
+
     public enum CheckerPosition
     {
         None,
@@ -332,6 +336,10 @@ namespace LCARS_Terminal
     {
         public Rect bounds;
         public System.Diagnostics.ProcessStartInfo data;
+    }
+
+    public class Termin
+    {
     }
 
     /// <summary>

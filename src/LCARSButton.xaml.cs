@@ -9,13 +9,6 @@ using System.Windows.Threading;
 
 namespace LCARS_Terminal
 {
-    public enum CheckerPosition
-    {
-        None,
-        Left,
-        Right
-    }
-
     /// <summary>
     /// Interaktionslogik für LCARSButton.xaml
     /// </summary>
