@@ -16,6 +16,15 @@ namespace LCARS_Terminal
 		public IllegalStateException(string message)
 			: base(message)
 		{}
+
+		/// <summary>
+		/// Konstruktor für die Deserialisierung
+		/// </summary>
+		/// <param name="info">Serialisierungsdaten</param>
+		/// <param name="context">Serialisierungskontext</param>
+		protected IllegalStateException(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{}
 		
 		/// <summary>
 		/// Übergibt Informationen für die Serialisierung des Objekts

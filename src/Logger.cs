@@ -101,10 +101,11 @@ namespace LCARS_Terminal
         }
 
         /// <summary>
-        /// Does nothing.
+        /// Start taking a measurement on this thread without writing an entry.
         /// </summary>
         public static void TimingStart()
         {
+            MeasurementStartTimes.Push(DateTime.Now.Ticks);
         }
 
         /// <summary>
@@ -158,7 +159,7 @@ namespace LCARS_Terminal
 
             var duration = new TimeSpan(now.Ticks - startTime);
             // %time% and %dur% both expand to the duration. For example, 75 seconds gives "1m
-            // 15sm".
+            // 15s".
             var values = new [] { FormatTimeSpan(duration, true), FormatTimeSpan(duration, true), new DateTime(startTime).ToShortTimeString(), now.ToShortTimeString() };
 
             // Put values in
@@ -311,10 +312,10 @@ namespace LCARS_Terminal
             }
             else if (span.Minutes > 0)
             {
-                return string.Format("{0}m {1}s{2}", span.Minutes, span.Seconds, includeUnit ? "m" : string.Empty);
+                return string.Format("{0}m {1}s", span.Minutes, span.Seconds);
             }
             // Spans under a minute are shown as seconds.milliseconds. For example, 3.042 seconds.
-            return string.Format("{0}.{1:000} s{2}", span.Seconds, span.Milliseconds, includeUnit ? "onds" : string.Empty);
+            return string.Format("{0}.{1:000} s{2}", span.Seconds, span.Milliseconds, includeUnit ? "econds" : string.Empty);
         }
     }
 }
