@@ -11,7 +11,7 @@ namespace LCARS_Terminal
   /// in an assembly. The resource managers of every assembly are created once and cached.
   /// </summary>
   /// <see cref="Localizer"/>
-  public class LocalizeExtension {
+  public class LocalizeExtension : MarkupExtension {
     /// <summary>
     /// Common postfix for resource files.
     /// </summary>
@@ -82,6 +82,15 @@ namespace LCARS_Terminal
     }
 
     /// <summary>
+    /// Returns the translation of Key from ResourceName in the assembly of Localizer.Context.
+    /// </summary>
+    /// <param name="serviceProvider">The service provider (unused).</param>
+    /// <returns>The translated value.</returns>
+    public override object ProvideValue(IServiceProvider serviceProvider) {
+      return GetResourceValue(ResourceName, Key, Localizer.Context, Localizer.Culture);
+    }
+
+    /// <summary>
     /// Retrieves a value from the indicated resource.
     /// </summary>
     /// <param name="resourceName">Name of the resource.</param>
@@ -142,14 +151,14 @@ namespace LCARS_Terminal
       CreateResourceManagersFromAssembly(assembly);
 
       // Remove postfixes...
-      if (resourceName.EndsWith(RESOURCE_EXTENSION)) {
-        resourceName = resourceName.Substring(0, resourceName.Length - RESOURCE_EXTENSION.Length);
+      if (resourceName.EndsWith(RESXFILE_EXTENSION)) {
+        resourceName = resourceName.Substring(0, resourceName.Length - RESXFILE_EXTENSION.Length);
       }
       if (resourceName.EndsWith(RESOURCEFILE_EXTENSION)) {
         resourceName = resourceName.Substring(0, resourceName.Length - RESOURCEFILE_EXTENSION.Length);
       }
-      if (!resourceName.EndsWith(RESXFILE_EXTENSION)) {
-        resourceName += RESXFILE_EXTENSION;
+      if (!resourceName.EndsWith(RESOURCE_EXTENSION)) {
+        resourceName += RESOURCE_EXTENSION;
       }
       // ... then preprocess as the resource managers created from assemblies before ...
       // #1: the name of assembly itself, followed by the given resource name ...

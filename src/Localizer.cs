@@ -16,18 +16,22 @@ namespace LCARS_Terminal
     /// </summary>
     /// <value>The context.</value>
     public static Type Context { get; set; }
+    private static CultureInfo culture;
     /// <summary>
-    /// Gets or sets the initial culture to use.
+    /// Gets or sets the initial culture to use; while unset, the current UI culture.
     /// </summary>
     /// <value>The culture.</value>
-    public static CultureInfo Culture { get; set; }
+    public static CultureInfo Culture {
+      get { return culture ?? CultureInfo.CurrentUICulture; }
+      set { culture = value; }
+    }
 
     /// <summary>
     /// Retrieves the current translated text for a given key.
     /// </summary>
     /// <param name="key">The key.</param>
     public static String Get(String key, params object[] parameter) {
-      // Culture may be left unset, but GetResourceValue rejects a null culture.
+      // Culture may be left unset; the current UI culture is then used.
       return Get(Culture, key, parameter);
     }
 
