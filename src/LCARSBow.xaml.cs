@@ -44,6 +44,17 @@ namespace LCARS_Terminal
         private System.Windows.Forms.Timer brushTimer;
 
         /// <summary>
+        /// Erstellt den Bogen mit den Standardwerten für Abstand und Balkengröße
+        /// </summary>
+        public LCARSBow()
+        {
+            InitializeComponent();
+            ContentPadding = 6;
+            InnerWidth = 32;
+            InnerHeight = 16;
+        }
+
+        /// <summary>
         /// Die Ausrichtung des Bogens
         /// </summary>
         [System.ComponentModel.Category("Eigene Eigenschaften")]

@@ -20,8 +20,8 @@ namespace LCARS_Terminal
         /// </summary>
         private static Random random = null;
         /// <summary>
-        /// updateTimer does nothing while this is null, and the shown code never assigns it. Colour
-        /// changes therefore happen only through the BrushList setter and brushTimer_Tick.
+        /// Created by the first button; every button hands its brushTimer_Tick to it, and
+        /// updateTimer starts it while a BrushList is set.
         /// </summary>
         private static System.Windows.Forms.Timer brushTimer = null;
 
@@ -52,6 +52,19 @@ namespace LCARS_Terminal
 
         private List<Brush> brushList = null;
         private PointCollection points = null;
+
+        public LCARSButton()
+        {
+            InitializeComponent();
+            createContentMargin();
+
+            if (brushTimer == null)
+            {
+                brushTimer = new System.Windows.Forms.Timer();
+                brushTimer.Interval = 100;
+            }
+            brushTimer.Tick += new EventHandler(brushTimer_Tick);
+        }
 
         [System.ComponentModel.Category("Pinsel")]
         public List<Brush> BrushList
@@ -470,10 +483,8 @@ namespace LCARS_Terminal
                 polygon.Points.Clear();
                 foreach (Point pointPolygon in points)
                 {
-                    // Points are taken as fractions of the size, so 0 to 1 spans the control. This
-                    // uses Width and Height rather than ActualWidth and ActualHeight, so an unset
-                    // size (NaN) gives NaN coordinates.
-                    polygon.Points.Add(new Point(pointPolygon.X * this.Width, pointPolygon.Y * this.Height));
+                    // Points are taken as fractions of the size, so 0 to 1 spans the control.
+                    polygon.Points.Add(new Point(pointPolygon.X * this.ActualWidth, pointPolygon.Y * this.ActualHeight));
                 }
             }
             else

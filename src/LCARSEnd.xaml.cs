@@ -16,6 +16,10 @@ namespace LCARS_Terminal {
         private EndAlignment alignment;
         private Brush singleBrush;
 
+        public LCARSEnd() {
+            InitializeComponent();
+        }
+
         [System.ComponentModel.Category("Eigene Eigenschaften")]
         public EndAlignment Alignment { set { alignment = value; updateCorners(); } get { return alignment; } }
 

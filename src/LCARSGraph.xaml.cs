@@ -26,6 +26,16 @@ namespace LCARS_Terminal {
 
         private Thickness labelmargin;
 
+        public LCARSGraph() {
+            InitializeComponent();
+            // Each line keeps its last 11 values; the range scales itself while ScaleMin and
+            // ScaleMax are NaN.
+            lineList = new List<LineData>();
+            valueMax = 11;
+            columnGroup = 1;
+            scaleMin = double.NaN; scaleMax = double.NaN;
+        }
+
         /// <summary>
         /// Range actually used for plotting: the fixed ScaleMin/ScaleMax when set, otherwise the
         /// symmetric range from calcMinMax.
@@ -192,9 +202,9 @@ namespace LCARS_Terminal {
                 color.R = data.color.R;
                 color.G = data.color.G;
                 color.B = data.color.B;
-                // Alpha falls as valueIdx moves right: valueMax 11, valueIdx 8 gives (1 - 7.5 / 10
-                // * 2) * 255, rounded, which is negative before the byte cast.
-                color.A = (byte)Math.Round((1 - (data.valueIdx - 0.5) / (valueMax - 1) * 2) * 255);
+                // Alpha falls from 1 just past the middle to 0 at the end: valueMax 11, valueIdx 8
+                // gives (2 - 7.5 / 10 * 2) * 255 = 127.5, rounded to 128.
+                color.A = (byte)Math.Round((2 - (data.valueIdx - 0.5) / (valueMax - 1) * 2) * 255);
                 if (!fading) {
                     brush.GradientStops.Add(new GradientStop(color, 0));
                     brush.GradientStops.Add(new GradientStop(pathColor, (data.valueIdx - 0.5 * (valueMax - 1)) / data.valueUsed));

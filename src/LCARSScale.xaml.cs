@@ -20,6 +20,7 @@ namespace LCARS_Terminal {
             // setter runs.
             barBrush = barValue.Fill; lineBrush = gripper.Fill;
             alignment = ScaleAlignment.Horizontal;
+            fill = 0.75;
         }
 
         [System.ComponentModel.Category("Eigene Eigenschaften")]

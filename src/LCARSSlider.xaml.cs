@@ -61,6 +61,20 @@ namespace LCARS_Terminal
         /// </summary>
         public event EventHandler ValueChanged;
         #endregion events
+
+        /// <summary>
+        /// creates the slider with its disabled brushes and the value 0.75
+        /// </summary>
+        public LCARSSlider()
+        {
+            InitializeComponent();
+            gray33 = Color.FromRgb(0x33, 0x33, 0x33);
+            gray66 = Color.FromRgb(0x66, 0x66, 0x66);
+            disabledBrush = new SolidColorBrush(gray66);
+            disabledBar = new LinearGradientBrush(gray66, gray33, 90);
+            Value = 0.75;
+        }
+
         #region properties
 
         /// <summary>
@@ -173,7 +187,7 @@ namespace LCARS_Terminal
             {
                 // Y is measured from the top, so it is inverted: a click at 30 on a height of 120
                 // gives 0.25 and a value of 0.75.
-                double posY = point.Y / Height;
+                double posY = point.Y / ActualHeight;
                 Value = 1.0f-posY;
             }
         }

@@ -8,6 +8,14 @@ namespace LCARS_Terminal
     /// </summary>
     public partial class LCARSTooltip : Popup
     {
+        /// <summary>
+        /// creates the tooltip
+        /// </summary>
+        public LCARSTooltip()
+        {
+            InitializeComponent();
+        }
+
         #region properties
         /// <summary>
         /// returns or sets the used cursor
