@@ -194,10 +194,15 @@ namespace LCARS_Terminal
         public static bool IsEnabled(LogLevel logLevel)
         {
             var t = new StackTrace();
-            // When reached through LogInt, frame 1 is LogInt, so frame 3 is the original caller.
-            // The logger is chosen per declaring type, so levels follow the caller's log4net
-            // configuration.
-            var frame = t.GetFrame(1).GetMethod().Name.Equals("LogInt") ? t.GetFrame(3) : t.GetFrame(1);
+            // Frame 1 is the caller. When reached through LogInt or Timing, Logger's own frames are
+            // skipped, so the first frame past them is the original caller. The logger is chosen
+            // per declaring type, so levels follow the caller's log4net configuration.
+            var i = 1;
+            while (t.GetFrame(i) != null && t.GetFrame(i).GetMethod().DeclaringType == typeof(Logger))
+            {
+                i++;
+            }
+            var frame = t.GetFrame(i);
             var method = frame == null ? null : frame.GetMethod();
             var declaringType = method == null ? null : method.DeclaringType;
             var logger = declaringType == null ? LogManager.GetLogger(typeof(Logger)) : LogManager.GetLogger(declaringType);

@@ -55,6 +55,27 @@ namespace Terminal_Base.Tests
         }
 
         [Fact]
+        public void TimingFollowsTheCallersLevelNotTheRoot()
+        {
+            var root = ((log4net.Repository.Hierarchy.Hierarchy)LogManager.GetRepository(typeof(Logger).Assembly)).Root;
+            var logger = (log4net.Repository.Hierarchy.Logger)LogManager.GetLogger(typeof(LoggerTests)).Logger;
+            var rootLevel = root.Level;
+            root.Level = Level.Info;
+            logger.Level = Level.Debug;
+            try
+            {
+                Logger.TimingStart("a");
+                Logger.Timing("b");
+            }
+            finally
+            {
+                root.Level = rootLevel;
+                logger.Level = null;
+            }
+            Assert.Equal(2, Entries().Length);
+        }
+
+        [Fact]
         public void TimingAppendsTheSecondsSinceTimingStart()
         {
             Logger.TimingStart("a");
