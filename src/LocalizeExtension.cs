@@ -199,7 +199,7 @@ namespace LCARS_Terminal
         // Strip extension:
         var actualName = resourceName.Substring(0, resourceName.Length - RESOURCEFILE_EXTENSION.Length);
         // Cope with indicated localized resources (paranthetic .*):
-        var pos = actualName.Substring(0, actualName.Length - RESOURCE_EXTENSION.Length).LastIndexOf('.');
+        var pos = actualName.Substring(0, Math.Max(0, actualName.Length - RESOURCE_EXTENSION.Length)).LastIndexOf('.');
         var shortName = pos < 0 ? actualName : actualName.Substring(pos + 1);
 
         var manager = new ResourceManager(
