@@ -77,8 +77,9 @@ namespace LCARS_Terminal
         [System.ComponentModel.Category("Pinsel")]
         public List<Brush> BrushList
         {
-            // Only starts or stops the timer; the fill itself changes at the next tick. Before
-            // InitTimer there is no timer, so the list has no visible effect yet.
+            // Starts or stops the timer; the fill itself changes at the next tick, or falls back to
+            // SingleBrush when the timer stops. Before InitTimer there is no timer, so the list has
+            // no visible effect yet.
             set
             {
                 brushList = value;
@@ -341,6 +342,7 @@ namespace LCARS_Terminal
             else
             {
                 brushTimer.Stop();
+                path.Fill = singleBrush;
             }
         }
 

@@ -76,8 +76,9 @@ namespace LCARS_Terminal
 
                 updateTimer();
                 // Called directly so a colour is chosen immediately instead of waiting for a timer
-                // tick. Because nextChange is still in the past on first use, a brush is picked
-                // right away.
+                // tick. nextChange is reset first, so a brush from the new list is picked right
+                // away.
+                nextChange = 0;
                 brushTimer_Tick(this, null);
             }
         }
@@ -271,8 +272,8 @@ namespace LCARS_Terminal
         [System.ComponentModel.Category("Eigene Eigenschaften")]
         public string Text
         {
-            // Throws if Content is null. Content starts as an empty string in the XAML.
-            get { return label.Content.ToString(); }
+            // Null while Content is null. Content starts as an empty string in the XAML.
+            get { return label.Content == null ? null : label.Content.ToString(); }
             set { label.Content = value; }
         }
 
@@ -441,19 +442,19 @@ namespace LCARS_Terminal
         {
             Brush brush;
 
-            // Priority order: disabled, then hover, then pressed, then checked, then the cycling
+            // Priority order: disabled, then pressed, then hover, then checked, then the cycling
             // or single brush. A state whose brush is null falls through to the next one.
             if (IsEnabled == false && DisabledBrush != null)
             {
                 brush = DisabledBrush;
             }
-            else if (this.IsMouseOver && hoverBrush != null)
-            {
-                brush = hoverBrush;
-            }
             else if (IsPressed && pressedBrush != null)
             {
                 brush = pressedBrush;
+            }
+            else if (this.IsMouseOver && hoverBrush != null)
+            {
+                brush = hoverBrush;
             }
             else if (checkerPosition != CheckerPosition.None && IsChecked && pressedBrush != null)
             {

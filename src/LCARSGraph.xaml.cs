@@ -207,7 +207,7 @@ namespace LCARS_Terminal {
                 color.A = (byte)Math.Round((2 - (data.valueIdx - 0.5) / (valueMax - 1) * 2) * 255);
                 if (!fading) {
                     brush.GradientStops.Add(new GradientStop(color, 0));
-                    brush.GradientStops.Add(new GradientStop(pathColor, (data.valueIdx - 0.5 * (valueMax - 1)) / data.valueUsed));
+                    brush.GradientStops.Add(new GradientStop(pathColor, (data.valueIdx - 0.5 * (valueMax - 1)) / data.valueIdx));
                     brush.GradientStops.Add(new GradientStop(pathColor, 1));
                 } else {
                     brush.GradientStops.Add(new GradientStop(Colors.Transparent, 0));

@@ -19,6 +19,7 @@ namespace LCARS_Terminal {
             // Default brushes come from the XAML so the getters return the shown colors before any
             // setter runs.
             barBrush = barValue.Fill; lineBrush = gripper.Fill;
+            numberBrush = ((Label)gridNumber.Children[0]).Foreground;
             alignment = ScaleAlignment.Horizontal;
             fill = 0.75;
         }

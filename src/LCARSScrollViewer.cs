@@ -113,6 +113,9 @@ namespace LCARS_Terminal
         /// <param name="scrollChangedEventArgs">the event args</param>
         private void ScrollViewer_ScrollChanged(object sender, ScrollChangedEventArgs scrollChangedEventArgs)
         {
+            // Wheel, keyboard and focus scrolling move the external bars' thumbs too.
+            if (hScrollBar != null) hScrollBar.Value = scrollViewer.HorizontalOffset;
+            if (vScrollBar != null) vScrollBar.Value = scrollViewer.VerticalOffset;
             // The event is re-raised with this control as sender but with the inner viewer's event
             // args, so handlers can still read offsets and extents.
             if (ScrollChanged != null)
@@ -129,7 +132,7 @@ namespace LCARS_Terminal
         private void scrollHorizontal(object o, RoutedPropertyChangedEventArgs<double> args)
         {
             // The bar's value is taken as a pixel offset, which works because its Maximum is bound
-            // to the viewer's extent in applyScrollBar.
+            // to the viewer's scrollable width in applyScrollBar.
             scrollViewer.ScrollToHorizontalOffset(args.NewValue);
         }
 
@@ -157,11 +160,8 @@ namespace LCARS_Terminal
                 if (hScrollBar != null)
                 {
                     hScrollBar.ValueChanged -= scrollHorizontal;
-                    if (hScrollBar.BindingGroup != null)
-                    {
-                        hScrollBar.BindingGroup.ClearValue(RangeBase.MaximumProperty);
-                        hScrollBar.BindingGroup.ClearValue(ScrollBar.ViewportSizeProperty);
-                    }
+                    hScrollBar.ClearValue(RangeBase.MaximumProperty);
+                    hScrollBar.ClearValue(ScrollBar.ViewportSizeProperty);
                     // The old bar's Maximum is reset to 0 so it no longer shows a scroll range of
                     // this viewer.
                     hScrollBar.Maximum = 0;
@@ -171,9 +171,10 @@ namespace LCARS_Terminal
                 if (scrollBar != null)
                 {
                     scrollBar.ValueChanged += scrollHorizontal;
-                    // Maximum follows the content extent and ViewportSize follows the visible
-                    // size, so the thumb length matches the visible share of the content.
-                    Binding b = new Binding("ExtentWidth");
+                    // Maximum follows the scrollable range (extent less viewport) and ViewportSize
+                    // follows the visible size, so the thumb length matches the visible share of
+                    // the content.
+                    Binding b = new Binding("ScrollableWidth");
                     b.Source = scrollViewer;
                     scrollBar.SetBinding(RangeBase.MaximumProperty, b);
                     b = new Binding("ViewportWidth");
@@ -189,17 +190,14 @@ namespace LCARS_Terminal
                 if (vScrollBar != null)
                 {
                     vScrollBar.ValueChanged -= scrollVertical;
-                    if (vScrollBar.BindingGroup != null)
-                    {
-                        vScrollBar.BindingGroup.ClearValue(RangeBase.MaximumProperty);
-                        vScrollBar.BindingGroup.ClearValue(ScrollBar.ViewportSizeProperty);
-                    }
+                    vScrollBar.ClearValue(RangeBase.MaximumProperty);
+                    vScrollBar.ClearValue(ScrollBar.ViewportSizeProperty);
                     vScrollBar.Maximum = 0;
                 }
                 if (scrollBar != null)
                 {
                     scrollBar.ValueChanged += scrollVertical;
-                    Binding b = new Binding("ExtentHeight");
+                    Binding b = new Binding("ScrollableHeight");
                     b.Source = scrollViewer;
                     scrollBar.SetBinding(RangeBase.MaximumProperty, b);
                     b = new Binding("ViewportHeight");
