@@ -287,10 +287,10 @@ namespace LCARS_Terminal
                 // exception.
                 Application.Current.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Send, new System.Windows.Threading.DispatcherOperationCallback(delegate(Object arg)
                 {
-                    Exception luben = arg as Exception;
+                    Exception ex = arg as Exception;
                     string message = ResourceStringProvider.Provide(1570401381, 1516168985, 1372005421);
-                    Logger.Exception(luben, message);
-                    throw new Exception(message, luben);
+                    Logger.Exception(ex, message);
+                    throw new Exception(message, ex);
                 }), exception);
             }
         }
@@ -353,15 +353,15 @@ namespace LCARS_Terminal
         /// </summary>
         private void createLabelMargin()
         {
-            Thickness borderThickness = new Thickness();
+            Thickness margin = new Thickness();
             // FontSize / 4.25 + 5 is rounded half away from zero. Example with padding 6 and font
             // 12: 12 / 4.25 + 5 = 7.82, rounded to 8, so Top = -2. The margin may be negative.
-            borderThickness.Top = contentPadding - Math.Round((FontSize / 4.25) + 5, MidpointRounding.AwayFromZero);
+            margin.Top = contentPadding - Math.Round((FontSize / 4.25) + 5, MidpointRounding.AwayFromZero);
             // Left and right depend only on the padding: padding 6 gives 1 pixel.
-            borderThickness.Left = contentPadding - 5;
-            borderThickness.Right = contentPadding - 5;
-            borderThickness.Bottom = borderThickness.Top;
-            label.Margin = borderThickness;
+            margin.Left = contentPadding - 5;
+            margin.Right = contentPadding - 5;
+            margin.Bottom = margin.Top;
+            label.Margin = margin;
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace LCARS_Terminal
                 radiusMax = 0;
                 radiusMin = 0;
             }
-            else if (!(height).Equals(width))
+            else if (!height.Equals(width))
             {
                 // Der äußere Radius beträgt 2/3 der größeren Dimension, höchstens 64:
                 radiusMax = Math.Min(64, Math.Max(height, width) * 2 / 3);
