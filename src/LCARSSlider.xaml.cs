@@ -188,7 +188,7 @@ namespace LCARS_Terminal
                 // Y is measured from the top, so it is inverted: a click at 30 on a height of 120
                 // gives 0.25 and a value of 0.75.
                 double posY = point.Y / ActualHeight;
-                Value = 1.0f-posY;
+                Value = 1-posY;
             }
         }
 
@@ -221,13 +221,13 @@ namespace LCARS_Terminal
         /// </summary>
         private void UserControl_MouseWheel(object sender, MouseWheelEventArgs e)
         {
-            double delta = Value;
+            double newValue = Value;
             // One standard wheel notch reports a Delta of 120, so each notch changes the value by
             // 0.01; scrolling up (positive delta) lowers it.
-            delta -= ((double)e.Delta)/120 / 100;
-            if(delta > 1){delta = 1;}
-            if(delta < 0){ delta = 0;}
-            Value = delta;
+            newValue -= ((double)e.Delta)/120 / 100;
+            if(newValue > 1){newValue = 1;}
+            if(newValue < 0){ newValue = 0;}
+            Value = newValue;
         }
         #endregion methods
     }
