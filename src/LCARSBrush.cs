@@ -12,10 +12,6 @@ namespace LCARS_Terminal
         /// </summary>
         private static Hashtable htBrushes = new Hashtable();
 
-        static LCARSBrush()
-        {
-        }
-
         /// <summary>
         /// Must run after the application resources are loaded, because most colours come from
         /// FindResource, which throws if the key is missing. Until Init runs, every colour property

@@ -186,9 +186,7 @@ namespace LCARS_Terminal
                 pointTest = TopLevelParent.PointFromScreen(pointTest);
 
                 HitTestResult hitTest = VisualTreeHelper.HitTest(TopLevelParent, pointTest);
-                bool result = hitTest != null && (hitTest.VisualHit == this || this.IsAncestorOf(hitTest.VisualHit));
-
-                return result;
+                return hitTest != null && (hitTest.VisualHit == this || this.IsAncestorOf(hitTest.VisualHit));
             }
         }
 
