@@ -20,24 +20,24 @@ namespace LCARS_Terminal
     /// <summary>
     /// Extension for the final resource manager instance.
     /// </summary>
-    /// <value>The resourcefil e_ extension.</value>
+    /// <value>The resource file extension.</value>
     private const string RESOURCEFILE_EXTENSION = ".resources";
     /// <summary>
     /// Extension for the source resource file.
     /// </summary>
-    /// <value>The resx file_ extension.</value>
+    /// <value>The resx file extension.</value>
     private const string RESXFILE_EXTENSION = ".resx";
     /// <summary>
     /// Cache containing a reference to every resource manager created previously.
     /// </summary>
-    /// <value>The resource manage r_ cache.</value>
+    /// <value>The resource manager cache.</value>
     private static readonly IDictionary<string, ResourceManager> RESOURCE_MANAGER_CACHE =
         new Dictionary<string, ResourceManager>();
 
     /// <summary>
     /// Cache containing a reference to every assembly previously accessed.
     /// </summary>
-    /// <value>The know n_ assemblies.</value>
+    /// <value>The known assemblies.</value>
     private static readonly HashSet<Assembly> KNOWN_ASSEMBLIES = new HashSet<Assembly>();
 
     /// <summary>
