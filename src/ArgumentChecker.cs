@@ -60,35 +60,17 @@ namespace LCARS_Terminal
 				// minLength 0 and -1 both allow empty text.
 				if (minLength > 0 && toCheck.Length < minLength)
 				{
-					ArgumentChecker.Fail(string.Concat(new object[]
-					{
-						StringTable3.Decode3(1404128075, 45126127, 1826471018),
-						argName,
-						StringTable3.Decode3(641219928, 45126061, 1826470984),
-						minLength
-					}));
+					ArgumentChecker.Fail(StringTable3.Decode3(1404128075, 45126127, 1826471018) + argName + StringTable3.Decode3(641219928, 45126061, 1826470984) + minLength);
 				}
 				if (maxLength > 0 && toCheck.Length > maxLength)
 				{
-					ArgumentChecker.Fail(string.Concat(new object[]
-					{
-						StringTable3.Decode3(1177162980, 45126217, 1826471018),
-						argName,
-						StringTable3.Decode3(828799142, 45126149, 1826470986),
-						maxLength
-					}));
+					ArgumentChecker.Fail(StringTable3.Decode3(1177162980, 45126217, 1826471018) + argName + StringTable3.Decode3(828799142, 45126149, 1826470986) + maxLength);
 					return;
 				}
 			}
 			else if (minLength > 0)
 			{
-				ArgumentChecker.Fail(string.Concat(new object[]
-				{
-					StringTable3.Decode3(937649192, 45126177, 1826471018),
-					argName,
-					StringTable3.Decode3(773610255, 45126381, 1826470970),
-					minLength
-				}));
+				ArgumentChecker.Fail(StringTable3.Decode3(937649192, 45126177, 1826471018) + argName + StringTable3.Decode3(773610255, 45126381, 1826470970) + minLength);
 			}
 		}
 
@@ -100,26 +82,12 @@ namespace LCARS_Terminal
 			{
 				if (argName == null)
 				{
-					ArgumentChecker.Fail(string.Concat(new object[]
-					{
-						StringTable3.Decode3(31295841, 45126011, 1826470968),
-						lowerBound,
-						StringTable3.Decode3(1955128998, 45125889, 1826471024),
-						upperBound,
-						StringTable3.Decode3(315562578, 45125891, 1826471028)
-					}));
+					ArgumentChecker.Fail(StringTable3.Decode3(31295841, 45126011, 1826470968) + lowerBound
+						+ StringTable3.Decode3(1955128998, 45125889, 1826471024) + upperBound + StringTable3.Decode3(315562578, 45125891, 1826471028));
 					return;
 				}
-				ArgumentChecker.Fail(string.Concat(new object[]
-				{
-					StringTable3.Decode3(1855374461, 45125919, 1826471018),
-					argName,
-					StringTable3.Decode3(1378068753, 45126091, 1826471002),
-					lowerBound,
-					StringTable3.Decode3(2016373048, 45126097, 1826471024),
-					upperBound,
-					StringTable3.Decode3(39089261, 45126099, 1826471028)
-				}));
+				ArgumentChecker.Fail(StringTable3.Decode3(1855374461, 45125919, 1826471018) + argName + StringTable3.Decode3(1378068753, 45126091, 1826471002) + lowerBound
+					+ StringTable3.Decode3(2016373048, 45126097, 1826471024) + upperBound + StringTable3.Decode3(39089261, 45126099, 1826471028));
 			}
 		}
 	}
