@@ -122,7 +122,7 @@ namespace LCARS_Terminal
         /// FontSize through a UserControl-typed reference or in a style bypasses this setter, so
         /// the margin is not recalculated.
         /// </summary>
-        public double FontSize
+        public new double FontSize
         {
             get { return base.FontSize; }
             set

@@ -20,7 +20,7 @@ namespace LCARS_Terminal
         /// <summary>
         /// returns or sets the used cursor
         /// </summary>
-	    public Cursor Cursor
+	    public new Cursor Cursor
         {
             get { return tblContent.Cursor; }
             set { tblContent.Cursor = value; }
